@@ -15,5 +15,13 @@ namespace Day26
             RegisterRoutes(RouteTable.Routes);
             
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute(
+                "Default",
+                "{controller}/{action}/{id}",
+                new { controller = "Blog", action = "Index", id = UrlParameter.Optional });
+        }
     }
 }
