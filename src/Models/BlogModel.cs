@@ -38,11 +38,15 @@ namespace Day26.Models
         {
             // The sort reorders the shared list itself, newest first. List.Sort is unstable, so
             // entries with equal times can come back in any order.
-            mEntries.Sort((lhs, rhs) => rhs.Created.CompareTo(lhs.Created));
+            lock (mEntries)
+            {
+                mEntries.Sort((lhs, rhs) => rhs.Created.CompareTo(lhs.Created));
 
-            // Take is deferred and reads the list only when the caller enumerates it. A count of
-            // zero or less yields nothing, and a count above the list size yields every entry.
-            return mEntries.Take(count);
+                // Requests sort in turn, and each gets its own copy, which a later sort can't change.
+                // A count of zero or less yields nothing, and a count above the list size yields every
+                // entry.
+                return mEntries.Take(count).ToList();
+            }
         }
     }
 }
